@@ -130,7 +130,7 @@ namespace Erp.Adapters
         private static DataSet ReadServerData()
         {
             var data = new DataSet();
-            data.ReadXml(Path.Combine(Path.GetDirectoryName(typeof(DualUOMConversionAdapter).Assembly.Location), "DualUOMConversionData.xml"));
+            data.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DualUOMConversionData.xml"));
             return data;
         }
     }
