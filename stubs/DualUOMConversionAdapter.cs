@@ -27,6 +27,7 @@ namespace Erp.Adapters
 
     public class DualUOMConversionAdapter
     {
+        private static readonly Lazy<DataSet> serverData = new Lazy<DataSet>(ReadServerData);
         private DataSet listData = new DataSet();
 
         public DualUOMConversionAdapter(object owner)
@@ -40,7 +41,7 @@ namespace Erp.Adapters
         /// </summary>
         public void BOConnect()
         {
-            listData = ReadServerData();
+            listData = serverData.Value.Copy();
         }
 
         /// <summary>
@@ -100,7 +101,7 @@ namespace Erp.Adapters
         /// </summary>
         internal static object[] PartUOMs(string partNum)
         {
-            return Rows(ReadServerData(), "PartUOM", partNum).Select(uom => uom["UOMCode"]).ToArray();
+            return Rows(serverData.Value, "PartUOM", partNum).Select(uom => uom["UOMCode"]).ToArray();
         }
 
         private static void Swap(DataRow row, string first, string second)

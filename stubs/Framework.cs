@@ -53,6 +53,8 @@ namespace Ice.Lib.Framework
         private readonly List<Action> refreshes = new List<Action>();
         private bool refreshing;
 
+        private DataRowView CurrentRow => Row >= 0 && Row < dataView.Count ? dataView[Row] : null;
+
         /// <summary>
         /// Makes the args' row the current one and shows it in the bound controls.
         /// </summary>
@@ -86,19 +88,20 @@ namespace Ice.Lib.Framework
             }
             refreshes.Add(() =>
             {
-                var row = Row >= 0 && Row < dataView.Count ? dataView[Row] : null;
+                var row = CurrentRow;
                 (control as UOMCombo)?.Fill(row);
                 control.Text = row == null ? string.Empty : Convert.ToString(row[columnName]);
             });
             control.TextChanged += (sender, e) =>
             {
-                if (refreshing || Row < 0 || Row >= dataView.Count)
+                var row = CurrentRow;
+                if (refreshing || row == null)
                 {
                     return;
                 }
                 try
                 {
-                    dataView[Row][columnName] = control.Text.Length == 0 ? DBNull.Value : Convert.ChangeType(control.Text, column.DataType);
+                    row[columnName] = control.Text.Length == 0 ? DBNull.Value : Convert.ChangeType(control.Text, column.DataType);
                 }
                 catch (FormatException)
                 {
