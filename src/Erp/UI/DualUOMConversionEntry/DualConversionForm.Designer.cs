@@ -148,7 +148,7 @@ namespace Erp.UI.DualUOMConversionEntry
             // 
             this.cmbToUM.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.SuggestAppend;
             this.cmbToUM.DBColumn = "ToUM";
-            this.cmbToUM.DescColumnName = "ToUm";
+            this.cmbToUM.DescColumnName = "ToUM";
             this.cmbToUM.DisplayLayout.BorderStyle = Infragistics.Win.UIElementBorderStyle.Dotted;
             this.cmbToUM.EpiAltSearchMethod = null;
             this.cmbToUM.EpiBinding = "DualUOMConversion.ToUM";
