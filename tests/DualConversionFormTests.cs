@@ -157,7 +157,7 @@ namespace Erp.UI.DualUOMConversionEntry.Tests
         {
             Transaction transaction = null;
             LaunchForPart("BOLT-M8", form => transaction = (Transaction)form.GetType().GetField("trans", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form));
-            Assert.Equal(0, transaction.view.dataView.Count);
+            Assert.Empty(transaction.view.dataView);
         }
     }
 }
